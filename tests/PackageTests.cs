@@ -8,6 +8,8 @@ public class PackageTests
 
     private static OperatorInfo Find(string name) => Packages.SelectMany(p => p.Operators).Single(o => o.Name == name);
 
+    private static IEnumerable<string> AllGuids(OperatorInfo op) => op.Slots.Select(s => s.Guid).Prepend(op.Guid);
+
     [Theory]
     [InlineData("Mitatec.Konsumer_Ikon", "f226d0cf-1a53-4bbf-ad27-85f4a040ff1b", "Blend_Mask_Splat", 3, 1)]
     [InlineData("Mitatec.Konsumer_Ikon", "ae5a4907-1146-4841-a8ac-5e11a27063e1", "Blend_Mask_Triangle", 3, 1)]
@@ -48,7 +50,7 @@ public class PackageTests
     public void Every_guid_parses_and_none_stands_twice()
     {
         var guids = Packages.SelectMany(p => p.Operators)
-                            .SelectMany(o => o.Slots.Select(s => s.Guid).Prepend(o.Guid))
+                            .SelectMany(AllGuids)
                             .ToList();
 
         Assert.All(guids, g => Assert.True(Guid.TryParse(g, out _), g));
@@ -62,6 +64,6 @@ public class PackageTests
         var clouds = Find("Shader_TurbulenceClouds");
 
         Assert.Equal(toy.Slots.Select(s => (s.IsInput, s.Name, s.ValueType)), clouds.Slots.Select(s => (s.IsInput, s.Name, s.ValueType)));
-        Assert.Empty(toy.Slots.Select(s => s.Guid).Prepend(toy.Guid).Intersect(clouds.Slots.Select(s => s.Guid).Prepend(clouds.Guid)));
+        Assert.Empty(AllGuids(toy).Intersect(AllGuids(clouds)));
     }
 }
